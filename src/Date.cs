@@ -11,9 +11,9 @@ namespace TallaVo
 		private double m_Value;
 		public double Value{get{return m_Value;}}
 
-		public ParamEventArgs(double vvalue)
+		public ParamEventArgs(double value)
 		{
-			m_Value=vvalue;
+			m_Value=value;
 		}
 	}
 
